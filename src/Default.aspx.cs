@@ -16,12 +16,12 @@ public partial class Default : System.Web.UI.Page
             GridTableView table = pagerItem.Parent.Parent.NamingContainer as GridTableView;
             if (table.Name == "child")
             {
-                string sMessage = string.Format("Details table page index changed, current page index : {0}", table.CurrentPageIndex.ToString());
+                string sMessage = string.Format("Details table page index changed, current page index : {0}", table.CurrentPageIndex);
                 RadAjaxManager1.Alert(sMessage);
             }
             else
             {
-                string sMessage = string.Format("Parent RadGrid page index changed, current page index : {0}", RadGrid1.CurrentPageIndex.ToString());
+                string sMessage = string.Format("Parent RadGrid page index changed, current page index : {0}", RadGrid1.CurrentPageIndex);
                 RadAjaxManager1.Alert(sMessage);
             }
         }
